@@ -869,7 +869,7 @@ namespace DotPet {
                         using (var FileStream = File.OpenWrite(FileName)) {
                             using (var WriteFile = new BinaryWriter(FileStream)) {
                                 WriteFile.Write(Pet.Name);
-                                WriteFile.Write(0);
+                                WriteFile.Write(0.0);
                                 WriteFile.Write(0);
                                 WriteFile.Write(50);
                                 WriteFile.Write(50);
@@ -994,15 +994,15 @@ namespace DotPet {
                 public static void Initialize(string SpritesPath) {
                     try {
                         if (SpritesPath == null) { return; }
-                        Angry1    = new Bitmap(SpritesPath + "\\angry1.png");    Angry2    = new Bitmap(SpritesPath + "\\angry2.png");
-                        Eating1   = new Bitmap(SpritesPath + "\\eating1.png");   Eating2   = new Bitmap(SpritesPath + "\\eating2.png");
-                        Good1     = new Bitmap(SpritesPath + "\\good1.png");     Good2     = new Bitmap(SpritesPath + "\\good2.png");
-                        Happy1    = new Bitmap(SpritesPath + "\\happy1.png");    Happy2    = new Bitmap(SpritesPath + "\\happy2.png");
-                        Refuse1   = new Bitmap(SpritesPath + "\\refuse1.png");   Refuse2   = new Bitmap(SpritesPath + "\\refuse2.png");
-                        Sad1      = new Bitmap(SpritesPath + "\\sad1.png");      Sad2      = new Bitmap(SpritesPath + "\\sad2.png");
-                        Sick1     = new Bitmap(SpritesPath + "\\sick1.png");     Sick2     = new Bitmap(SpritesPath + "\\sick2.png");
-                        Sleeping1 = new Bitmap(SpritesPath + "\\sleeping1.png"); Sleeping2 = new Bitmap(SpritesPath + "\\sleeping2.png");
-                        Ghost     = new Bitmap(SpritesPath + "\\ghost.png");
+                        Angry1    = new Bitmap(Path.Combine(SpritesPath, "angry1.png"));    Angry2    = new Bitmap(Path.Combine(SpritesPath, "angry2.png"));
+                        Eating1   = new Bitmap(Path.Combine(SpritesPath, "eating1.png"));   Eating2   = new Bitmap(Path.Combine(SpritesPath, "eating2.png"));
+                        Good1     = new Bitmap(Path.Combine(SpritesPath, "good1.png"));     Good2     = new Bitmap(Path.Combine(SpritesPath, "good2.png"));
+                        Happy1    = new Bitmap(Path.Combine(SpritesPath, "happy1.png"));    Happy2    = new Bitmap(Path.Combine(SpritesPath, "happy2.png"));
+                        Refuse1   = new Bitmap(Path.Combine(SpritesPath, "refuse1.png"));   Refuse2   = new Bitmap(Path.Combine(SpritesPath, "refuse2.png"));
+                        Sad1      = new Bitmap(Path.Combine(SpritesPath, "sad1.png"));      Sad2      = new Bitmap(Path.Combine(SpritesPath, "sad2.png"));
+                        Sick1     = new Bitmap(Path.Combine(SpritesPath, "sick1.png"));     Sick2     = new Bitmap(Path.Combine(SpritesPath, "sick2.png"));
+                        Sleeping1 = new Bitmap(Path.Combine(SpritesPath, "sleeping1.png")); Sleeping2 = new Bitmap(Path.Combine(SpritesPath, "sleeping2.png"));
+                        Ghost     = new Bitmap(Path.Combine(SpritesPath, "ghost.png"));
                     }
                     catch (Exception e) {
                         MessageBox.Show(e.Message + "\nDefault sprites will be loaded.", "Custom Sprite Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -18,8 +18,8 @@ namespace DotPet
     public partial class HelpBox : Form
     {
         // locations of the manuals relative to the application directory
-        private readonly string UserGuide = @".\manuals\user_guide.html";
-        private readonly string CustomizationGuide = @".\manuals\customization.html";
+        private readonly string UserGuide = @"\manuals\user_guide.html";
+        private readonly string CustomizationGuide = @"\manuals\customization.html";
 
         /// <summary>
         /// Default constructor

@@ -1,0 +1,100 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Game = DotPet.DotPet;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DotPet.Tests
+{
+    /// <summary>
+    /// Starts each test in an empty working folder with the game's static state as a new process has it,
+    /// and drives the main window through its own buttons and timer.
+    /// </summary>
+    public abstract class GameTest : IDisposable
+    {
+        protected readonly string Folder = Path.Combine(Path.GetTempPath(), "dotpet-test-" + Guid.NewGuid().ToString("N"));
+        protected Game Window;
+
+        protected GameTest()
+        {
+            Directory.CreateDirectory(Folder);
+            Directory.SetCurrentDirectory(Folder);
+            foreach (var Type in new[] { typeof(Game.Registers), typeof(Game.States) })
+            {
+                foreach (var Field in Type.GetFields(BindingFlags.Static | BindingFlags.NonPublic))
+                {
+                    Field.SetValue(null, Activator.CreateInstance(Field.FieldType));
+                }
+            }
+            Game.Registers.AnimationFrame = 1;
+            Game.FoodSelection = Game.FoodType.None;
+        }
+
+        /// <summary>Opens the main window as Main does; its timer is stopped so that Tick drives it.</summary>
+        protected Game Start()
+        {
+            Window = new Game();
+            Window.Show();
+            Timer().Enabled = false;
+            Application.DoEvents();
+            return Window;
+        }
+
+        protected Timer Timer() =>
+            (Timer)typeof(Game).GetField("GameTicker", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Window);
+
+        /// <summary>Fires the window's game ticker, one call a second of game time.</summary>
+        protected void Tick(int Seconds = 1)
+        {
+            var OnTick = typeof(Timer).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic);
+            for (int i = 0; i < Seconds; i++)
+            {
+                OnTick.Invoke(Timer(), new object[] { EventArgs.Empty });
+            }
+            Application.DoEvents();
+        }
+
+        protected static T Find<T>(Control Parent, string Name) where T : Control => (T)Parent.Controls.Find(Name, true).Single();
+
+        protected static void Click(Control Parent, string Name)
+        {
+            Find<Button>(Parent, Name).PerformClick();
+            Application.DoEvents();
+        }
+
+        protected static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().SingleOrDefault();
+
+        /// <summary>Runs Action on the next T that opens modally while Trigger runs.</summary>
+        protected static void WhenShown<T>(Action<T> Action, Action Trigger) where T : Form
+        {
+            var Poll = new Timer { Interval = 50 };
+            Poll.Tick += (s, e) =>
+            {
+                var Box = Open<T>();
+                if (Box is null || !Box.Visible)
+                {
+                    return;
+                }
+                Poll.Stop();
+                Action(Box);
+            };
+            Poll.Start();
+            Trigger();
+            Poll.Dispose();
+        }
+
+        public void Dispose()
+        {
+            foreach (var Form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                Form.Close();
+            }
+            Window?.Dispose();
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            Directory.Delete(Folder, true);
+        }
+    }
+}
