@@ -18,6 +18,10 @@ namespace DotPet.Tests
         protected readonly string Folder = Path.Combine(Path.GetTempPath(), "dotpet-test-" + Guid.NewGuid().ToString("N"));
         protected Game Window;
 
+        /// <summary>The captions of the message boxes that showed; each is closed at once so that no test blocks.</summary>
+        protected readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
+        private readonly Timer Guard = new Timer { Interval = 50 };
+
         protected GameTest()
         {
             Directory.CreateDirectory(Folder);
@@ -31,6 +35,15 @@ namespace DotPet.Tests
             }
             Game.Registers.AnimationFrame = 1;
             Game.FoodSelection = Game.FoodType.None;
+            Guard.Tick += (s, e) =>
+            {
+                foreach (var Box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    Messages.Add(Box.Text);
+                    Box.Close();
+                }
+            };
+            Guard.Start();
         }
 
         /// <summary>Opens the main window as Main does; its timer is stopped so that Tick drives it.</summary>
@@ -88,6 +101,7 @@ namespace DotPet.Tests
 
         public void Dispose()
         {
+            Guard.Dispose();
             foreach (var Form in Application.OpenForms.Cast<Form>().ToList())
             {
                 Form.Close();
