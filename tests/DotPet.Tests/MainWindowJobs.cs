@@ -95,12 +95,13 @@ namespace DotPet.Tests
             int Wins = 0;
             for (int Call = 1; Call <= 3; Call++)
             {
-                Game.HeadsButton.PerformClick();
-                bool Won = Game.Registers.CoinToss == Game.CoinType.Heads;
+                var Called = Call == 2 ? Game.CoinType.Tails : Game.CoinType.Heads;
+                (Call == 2 ? Game.TailsButton : Game.HeadsButton).PerformClick();
+                bool Won = Game.Registers.CoinToss == Called;
                 Wins += Won ? 1 : 0;
                 if (Call < 3)
                 {
-                    Assert.Same(Won ? Game.Bitmaps.CoinFront : Game.Bitmaps.CoinBack, Coin.Image);
+                    Assert.Same(Game.Registers.CoinToss == Game.CoinType.Heads ? Game.Bitmaps.CoinFront : Game.Bitmaps.CoinBack, Coin.Image);
                 }
             }
             Assert.Equal((50 + new[] { 0, 5, 10, 20 }[Wins], 45, 45), (Game.Pet.Happiness, Game.Pet.Discipline, Game.Pet.Energy));
