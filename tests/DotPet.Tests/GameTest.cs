@@ -21,6 +21,7 @@ namespace DotPet.Tests
         /// <summary>The captions of the message boxes that showed; each is closed at once so that no test blocks.</summary>
         protected readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
         private readonly Timer Guard = new Timer { Interval = 50 };
+        private Func<bool> Pending;
 
         protected GameTest()
         {
@@ -37,6 +38,10 @@ namespace DotPet.Tests
             Game.FoodSelection = Game.FoodType.None;
             Guard.Tick += (s, e) =>
             {
+                if (Pending != null && Pending())
+                {
+                    Pending = null;
+                }
                 foreach (var Box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     Messages.Add(Box.Text);
@@ -80,23 +85,21 @@ namespace DotPet.Tests
 
         protected static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().SingleOrDefault();
 
-        /// <summary>Runs Action on the next T that opens modally while Trigger runs.</summary>
-        protected static void WhenShown<T>(Action<T> Action, Action Trigger) where T : Form
+        /// <summary>Runs Action on the next T that opens while Trigger runs, before any message box closes.</summary>
+        protected void WhenShown<T>(Action<T> Action, Action Trigger) where T : Form
         {
-            var Poll = new Timer { Interval = 50 };
-            Poll.Tick += (s, e) =>
+            Pending = () =>
             {
                 var Box = Open<T>();
                 if (Box is null || !Box.Visible)
                 {
-                    return;
+                    return false;
                 }
-                Poll.Stop();
                 Action(Box);
+                return true;
             };
-            Poll.Start();
             Trigger();
-            Poll.Dispose();
+            Pending = null;
         }
 
         public void Dispose()
