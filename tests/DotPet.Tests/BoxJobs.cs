@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -12,33 +11,6 @@ namespace DotPet.Tests
     /// <summary>One test for each job of the boxes that the main window opens.</summary>
     public class BoxJobs : GameTest
     {
-        internal static readonly string[] SpriteNames =
-        {
-            "angry1", "angry2", "eating1", "eating2", "good1", "good2", "happy1", "happy2", "refuse1",
-            "refuse2", "sad1", "sad2", "sick1", "sick2", "sleeping1", "sleeping2", "ghost"
-        };
-
-        internal static string Image(string FileName, Color Colour, int Width, int Height)
-        {
-            using (var Bitmap = new Bitmap(Width, Height))
-            {
-                using (var Paint = Graphics.FromImage(Bitmap))
-                {
-                    Paint.Clear(Colour);
-                }
-                Bitmap.Save(FileName, ImageFormat.Png);
-            }
-            return Path.GetFullPath(FileName);
-        }
-
-        internal static int Pixel(Image Picture) => ((Bitmap)Picture).GetPixel(0, 0).ToArgb();
-
-        internal SettingsBox Settings()
-        {
-            Click(Window, "SettingsButton");
-            return Open<SettingsBox>();
-        }
-
         [Fact]
         public void InformationShowsThePetsStatsAndClosingLetsTheBoxesOpenAgain()
         {

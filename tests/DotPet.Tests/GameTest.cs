@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -81,6 +83,33 @@ namespace DotPet.Tests
         {
             Find<Button>(Parent, Name).PerformClick();
             Application.DoEvents();
+        }
+
+        protected static readonly string[] SpriteNames =
+        {
+            "angry1", "angry2", "eating1", "eating2", "good1", "good2", "happy1", "happy2", "refuse1",
+            "refuse2", "sad1", "sad2", "sick1", "sick2", "sleeping1", "sleeping2", "ghost"
+        };
+
+        protected static string Image(string FileName, Color Colour, int Width, int Height)
+        {
+            using (var Bitmap = new Bitmap(Width, Height))
+            {
+                using (var Paint = Graphics.FromImage(Bitmap))
+                {
+                    Paint.Clear(Colour);
+                }
+                Bitmap.Save(FileName, ImageFormat.Png);
+            }
+            return Path.GetFullPath(FileName);
+        }
+
+        protected static int Pixel(Image Picture) => ((Bitmap)Picture).GetPixel(0, 0).ToArgb();
+
+        protected SettingsBox Settings()
+        {
+            Click(Window, "SettingsButton");
+            return Open<SettingsBox>();
         }
 
         protected static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().SingleOrDefault();
