@@ -96,7 +96,7 @@ namespace DotPet
             // 
             this.BrowseSpritesButton.Location = new System.Drawing.Point(244, 65);
             this.BrowseSpritesButton.Name = "BrowseSpritesButton";
-            this.BrowseSpritesButton.Size = new System.Drawing.Size(28, 23);
+            this.BrowseSpritesButton.Size = new System.Drawing.Size(28, 24);
             this.BrowseSpritesButton.TabIndex = 3;
             this.BrowseSpritesButton.Text = "...";
             this.BrowseSpritesButton.UseVisualStyleBackColor = true;
@@ -121,7 +121,7 @@ namespace DotPet
             // 
             this.BrowsePlayfieldButton.Location = new System.Drawing.Point(244, 119);
             this.BrowsePlayfieldButton.Name = "BrowsePlayfieldButton";
-            this.BrowsePlayfieldButton.Size = new System.Drawing.Size(28, 23);
+            this.BrowsePlayfieldButton.Size = new System.Drawing.Size(28, 24);
             this.BrowsePlayfieldButton.TabIndex = 6;
             this.BrowsePlayfieldButton.Text = "...";
             this.BrowsePlayfieldButton.UseVisualStyleBackColor = true;
@@ -139,7 +139,7 @@ namespace DotPet
             // 
             this.WindowColorButton.Location = new System.Drawing.Point(152, 152);
             this.WindowColorButton.Name = "WindowColorButton";
-            this.WindowColorButton.Size = new System.Drawing.Size(120, 23);
+            this.WindowColorButton.Size = new System.Drawing.Size(120, 24);
             this.WindowColorButton.TabIndex = 8;
             this.WindowColorButton.Text = "Window color...";
             this.WindowColorButton.UseVisualStyleBackColor = true;
@@ -149,7 +149,7 @@ namespace DotPet
             // 
             this.NewPetButton.Location = new System.Drawing.Point(12, 188);
             this.NewPetButton.Name = "NewPetButton";
-            this.NewPetButton.Size = new System.Drawing.Size(80, 23);
+            this.NewPetButton.Size = new System.Drawing.Size(80, 24);
             this.NewPetButton.TabIndex = 9;
             this.NewPetButton.Text = "New pet";
             this.NewPetButton.UseVisualStyleBackColor = true;
@@ -159,7 +159,7 @@ namespace DotPet
             // 
             this.AboutButton.Location = new System.Drawing.Point(98, 188);
             this.AboutButton.Name = "AboutButton";
-            this.AboutButton.Size = new System.Drawing.Size(60, 23);
+            this.AboutButton.Size = new System.Drawing.Size(60, 24);
             this.AboutButton.TabIndex = 10;
             this.AboutButton.Text = "About";
             this.AboutButton.UseVisualStyleBackColor = true;
@@ -169,7 +169,7 @@ namespace DotPet
             // 
             this.RestoreDefaultsButton.Location = new System.Drawing.Point(164, 188);
             this.RestoreDefaultsButton.Name = "RestoreDefaultsButton";
-            this.RestoreDefaultsButton.Size = new System.Drawing.Size(108, 23);
+            this.RestoreDefaultsButton.Size = new System.Drawing.Size(108, 24);
             this.RestoreDefaultsButton.TabIndex = 11;
             this.RestoreDefaultsButton.Text = "Restore defaults";
             this.RestoreDefaultsButton.UseVisualStyleBackColor = true;
@@ -179,7 +179,7 @@ namespace DotPet
             // 
             this.SaveButton.Location = new System.Drawing.Point(116, 224);
             this.SaveButton.Name = "SaveButton";
-            this.SaveButton.Size = new System.Drawing.Size(75, 23);
+            this.SaveButton.Size = new System.Drawing.Size(75, 24);
             this.SaveButton.TabIndex = 12;
             this.SaveButton.Text = "Save";
             this.SaveButton.UseVisualStyleBackColor = true;
@@ -190,7 +190,7 @@ namespace DotPet
             this.CloseButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.CloseButton.Location = new System.Drawing.Point(197, 224);
             this.CloseButton.Name = "CloseButton";
-            this.CloseButton.Size = new System.Drawing.Size(75, 23);
+            this.CloseButton.Size = new System.Drawing.Size(75, 24);
             this.CloseButton.TabIndex = 13;
             this.CloseButton.Text = "Cancel";
             this.CloseButton.UseVisualStyleBackColor = true;

@@ -71,7 +71,7 @@ namespace DotPet
         /// <param name="e">unused</param>
         private void SaveButton_Click(object sender, EventArgs e)
         {
-            DotPet.Configuration.BlobcatColor = (string)ColorComboBox.SelectedItem;
+            DotPet.Configuration.BlobcatColor = (string)ColorComboBox.SelectedItem ?? "Gray";
             DotPet.Configuration.UseCustomSprites = CustomSpritesCheckBox.Checked;
             DotPet.Configuration.CustomSpritesPath = CustomSpritesPathTextBox.Text;
             DotPet.Configuration.UseCustomPlayfield = CustomPlayfieldCheckBox.Checked;
