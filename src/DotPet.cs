@@ -279,12 +279,7 @@ namespace DotPet {
             Playfield.BackgroundImage = Bitmaps.Playfield;
             Pet.IO.ReadFile(PetDataFile);
 
-            if (Configuration.UseCustomSprites == true && Configuration.CustomSpritesPath != null) {
-                Bitmaps.Pet.Initialize(Configuration.CustomSpritesPath);
-            }
-            else if (Configuration.BlobcatColor == "Gray"   ) { Bitmaps.Pet.Initialize(Color.Gray);    }
-            else if (Configuration.BlobcatColor == "Brown"  ) { Bitmaps.Pet.Initialize(Color.Brown);   }
-            else if (Configuration.BlobcatColor == "Orange" ) { Bitmaps.Pet.Initialize(Color.Orange);  }
+            InitializePetSprites();
 
             Pet.SetFaces();
             PetBox = CreatePetBox(Pet.Face1 != null ? Pet.Face1 : NullBitmap);
@@ -295,6 +290,15 @@ namespace DotPet {
                 States.WasteOnScreen = true;
             }
             PlayfieldChanged = false;
+        }
+
+        internal static void InitializePetSprites() {
+            if (Configuration.UseCustomSprites == true && Configuration.CustomSpritesPath != null) {
+                Bitmaps.Pet.Initialize(Configuration.CustomSpritesPath);
+            }
+            else if (Configuration.BlobcatColor == "Gray"   ) { Bitmaps.Pet.Initialize(Color.Gray);    }
+            else if (Configuration.BlobcatColor == "Brown"  ) { Bitmaps.Pet.Initialize(Color.Brown);   }
+            else if (Configuration.BlobcatColor == "Orange" ) { Bitmaps.Pet.Initialize(Color.Orange);  }
         }
 
         private void GameTicker_Tick(object sender, EventArgs e) {

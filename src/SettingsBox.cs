@@ -1,7 +1,7 @@
 /*
  * Presents the settings of DotPet's static Configuration: the pet colour, a custom sprites folder,
  * a custom playfield image, the tooltips and the window colour. Save writes config.cfg and applies
- * the choices to the running window: the sprites through Bitmaps.Pet.Initialize, the playfield
+ * the choices to the running window: the sprites through InitializePetSprites, the playfield
  * through Bitmaps.Initialize and PlayfieldChanged, the colour through WindowColorChanged; the game
  * ticker applies both flags and the tooltips. Restore defaults does the same with the defaults.
  * New pet asks a name through Pet.IO.CreateNew and plays the pet that it writes; About opens
@@ -51,14 +51,7 @@ namespace DotPet
         private static void ApplySettings()
         {
             DotPet.Configuration.IO.WriteConfigurationFile(DotPet.ConfigFile);
-            if (DotPet.Configuration.UseCustomSprites == true)
-            {
-                DotPet.Bitmaps.Pet.Initialize(DotPet.Configuration.CustomSpritesPath);
-            }
-            else
-            {
-                DotPet.Bitmaps.Pet.Initialize(Color.FromName(DotPet.Configuration.BlobcatColor));
-            }
+            DotPet.InitializePetSprites();
             DotPet.Bitmaps.Initialize();
             DotPet.PlayfieldChanged = true;
             DotPet.WindowColorChanged = true;
