@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace DotPet {
@@ -177,11 +178,11 @@ namespace DotPet {
             return CoinType.Heads;
         }
 
-        private static void CheckIfDonePlaying() {
+        private static async void CheckIfDonePlaying() {
             if (Registers.CoinsFlipped >= Parameters.MaxCoinFlips) {
                 HeadsButton?.Dispose();
                 TailsButton?.Dispose();
-                Thread.Sleep(1500);
+                await Task.Delay(1500);
                 int HappinessGain = 0;
                 switch (Registers.GamesWon) {
                     case 0: break;
@@ -706,7 +707,7 @@ namespace DotPet {
                 }
                 public static void ReadConfigurationFile(string ConfigFile) {
                     try {
-                        var Reader = new StreamReader(ConfigFile);
+                        using var Reader = new StreamReader(ConfigFile);
                         while (!Reader.EndOfStream) {
                             string? Line = Reader.ReadLine();
                             if (Line is not null) {

@@ -99,10 +99,12 @@ namespace DotPet.Tests
                 (Call == 2 ? Game.TailsButton : Game.HeadsButton).PerformClick();
                 bool Won = Game.Registers.CoinToss == Called;
                 Wins += Won ? 1 : 0;
-                if (Call < 3)
-                {
-                    Assert.Same(Game.Registers.CoinToss == Game.CoinType.Heads ? Game.Bitmaps.CoinFront : Game.Bitmaps.CoinBack, Coin.Image);
-                }
+                Assert.Same(Game.Registers.CoinToss == Game.CoinType.Heads ? Game.Bitmaps.CoinFront : Game.Bitmaps.CoinBack, Coin.Image);
+            }
+            Assert.False(Coin.IsDisposed);
+            for (var Until = System.DateTime.Now.AddSeconds(5); Game.States.IsPlaying && System.DateTime.Now < Until; System.Threading.Thread.Sleep(10))
+            {
+                Application.DoEvents();
             }
             Assert.Equal((50 + new[] { 0, 5, 10, 20 }[Wins], 45, 45), (Game.Pet.Happiness, Game.Pet.Discipline, Game.Pet.Energy));
             Assert.True(Coin.IsDisposed && Game.HeadsButton.IsDisposed && Game.TailsButton.IsDisposed);
