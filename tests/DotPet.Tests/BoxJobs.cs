@@ -48,7 +48,7 @@ namespace DotPet.Tests
             Tick(2);
             var Brown = Pixel(Properties.Resources.brown_blobcat_good1);
             Assert.Equal((Color.Navy.ToArgb(), Brown), (Pixel(Window.Playfield.BackgroundImage), Pixel(Game.PetBox.Image)));
-            Assert.True(((ToolTip)typeof(Game).GetField("TooltipObject", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Window)).Active);
+            Assert.True(Field<ToolTip>("TooltipObject").Active);
 
             Window.Close();
             Game.Configuration.SetToDefaults();

@@ -63,8 +63,9 @@ namespace DotPet.Tests
             return Window;
         }
 
-        protected Timer Timer() =>
-            (Timer)typeof(Game).GetField("GameTicker", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Window);
+        protected Timer Timer() => Field<Timer>("GameTicker");
+
+        protected T Field<T>(string Name) => (T)typeof(Game).GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Window);
 
         /// <summary>Fires the window's game ticker, one call a second of game time.</summary>
         protected void Tick(int Seconds = 1)

@@ -151,8 +151,6 @@ namespace DotPet.Tests
             Assert.Equal(66, Game.Pet.Health);
         }
 
-        private T Field<T>(string Name) => (T)typeof(Game).GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Window);
-
         /// <summary>
         /// Sets the window state and raises Resize as the window manager does; with no window manager
         /// under Xvfb, Mono reads the state from the X server only once the form was shown, so that is undone.
