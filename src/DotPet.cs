@@ -711,37 +711,30 @@ namespace DotPet {
                             string? Line = Reader.ReadLine();
                             if (Line is not null) {
                                 if (Line.Contains("UseCustomSprites=")) {
-                                    string OrigStr = Line; 
-                                    Configuration.UseCustomSprites = Convert.ToBoolean(OrigStr.Substring(17, OrigStr.Length - 17));
+                                    Configuration.UseCustomSprites = Convert.ToBoolean(Line.Substring(17, Line.Length - 17));
                                 }
                                 if (Line.Contains("CustomSpritesPath=")) {
-                                    string OrigStr = Line;
-                                    Configuration.CustomSpritesPath = OrigStr.Substring(18, OrigStr.Length - 18);
+                                    Configuration.CustomSpritesPath = Line.Substring(18, Line.Length - 18);
                                 }
                                 if (Line.Contains("BlobcatColor=")) 
                                 {
-                                    string OrigStr = Line;
-                                    Configuration.BlobcatColor = OrigStr.Substring(13, OrigStr.Length - 13);
+                                    Configuration.BlobcatColor = Line.Substring(13, Line.Length - 13);
                                 }
                                 if (Line.Contains("UseCustomPlayfield=")) 
                                 { 
-                                    string OrigStr = Line;
-                                    Configuration.UseCustomPlayfield = Convert.ToBoolean(OrigStr.Substring(19, OrigStr.Length - 19));
+                                    Configuration.UseCustomPlayfield = Convert.ToBoolean(Line.Substring(19, Line.Length - 19));
                                 }
                                 if (Line.Contains("CustomPlayfieldPath=")) 
                                 {
-                                    string OrigStr = Line;
-                                    Configuration.CustomPlayfieldPath = OrigStr.Substring(20, OrigStr.Length - 20);
+                                    Configuration.CustomPlayfieldPath = Line.Substring(20, Line.Length - 20);
                                 }
                                 if (Line.Contains("Tooltips=")) 
                                 {
-                                    string OrigStr = Line;
-                                    Configuration.Tooltips = Convert.ToBoolean(OrigStr.Substring(9, OrigStr.Length - 9));
+                                    Configuration.Tooltips = Convert.ToBoolean(Line.Substring(9, Line.Length - 9));
                                 }
                                 if (Line.Contains("GameWindowColor=")) 
                                 {
-                                    string OrigStr = Line;
-                                    Configuration.GameWindowColor = Convert.ToInt32(OrigStr.Substring(16, OrigStr.Length - 16));
+                                    Configuration.GameWindowColor = Convert.ToInt32(Line.Substring(16, Line.Length - 16));
                                 }
                             }
                         }
