@@ -255,7 +255,7 @@ namespace DotPet {
 
         private void DotPet_Load(object sender, EventArgs e) {
             Resize += new EventHandler(DotPet_Resize);
-            NotificationIcon!.Icon = Properties.Resources.dotpet;
+            NotificationIcon.Icon = Properties.Resources.dotpet;
             
             if (!File.Exists(ConfigFile)) {
                 Configuration.SetToDefaults();
