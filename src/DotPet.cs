@@ -72,7 +72,7 @@ namespace DotPet {
             PetBox.Size = new Size(PetBitmap.Width + 15, PetBitmap.Height + 15);
         }
 
-        private static PictureBox CreateFoodBox(Bitmap FoodBitmap) {
+        private static PictureBox CreateFoodImageBox(Bitmap FoodBitmap) {
             if (PetBox != null) {
                 var Box = new PictureBox();
                 Box.Size     = new Size(FoodBitmap.Width, FoodBitmap.Height);
@@ -88,7 +88,7 @@ namespace DotPet {
             if (FoodSelection == FoodType.Meal) {
                 States.IsEating = true;
                 Pet.AssignFaces(Bitmaps.Pet.Eating2 != null ? Bitmaps.Pet.Eating2 : NullBitmap, Bitmaps.Pet.Eating1 != null ? Bitmaps.Pet.Eating1 : NullBitmap);
-                FoodImageBox = CreateFoodBox(Properties.Resources.meal);
+                FoodImageBox = CreateFoodImageBox(Properties.Resources.meal);
                 Playfield.Controls.Add(FoodImageBox);
                 Pet.Hunger += 20;
                 Pet.Health += 10;
@@ -106,7 +106,7 @@ namespace DotPet {
             else if (FoodSelection == FoodType.Treat) {
                 States.IsEating = true;
                 Pet.AssignFaces(Bitmaps.Pet.Eating2 != null ? Bitmaps.Pet.Eating2 : NullBitmap, Bitmaps.Pet.Eating1 != null ? Bitmaps.Pet.Eating1 : NullBitmap);
-                FoodImageBox = CreateFoodBox(Properties.Resources.treat);
+                FoodImageBox = CreateFoodImageBox(Properties.Resources.treat);
                 Playfield.Controls.Add(FoodImageBox);
                 Pet.Happiness += 10;
                 Pet.Health    -= 5;
@@ -449,7 +449,7 @@ namespace DotPet {
             }
             States.IsEating = true;
             Pet.AssignFaces(Bitmaps.Pet.Eating2 != null ? Bitmaps.Pet.Eating2 : NullBitmap, Bitmaps.Pet.Eating1 != null ? Bitmaps.Pet.Eating1 : NullBitmap);
-            FoodImageBox = CreateFoodBox(Properties.Resources.medicine);
+            FoodImageBox = CreateFoodImageBox(Properties.Resources.medicine);
             Playfield.Controls.Add(FoodImageBox);
             Pet.Sick = false;
             Pet.Health += 15; 
