@@ -36,11 +36,11 @@ public class AboutBox : Form
 
     private void AboutBox_Load(object sender, EventArgs e)
     {
-        base.Icon = Properties.Resources.dotpet;
+        Icon = Properties.Resources.dotpet;
         ProgramIconBox.Image = Properties.Resources.dotpet_img;
         // ProductVersion is read from the assembly's version attributes; the label starts empty
         // with AutoSize, so it sizes itself to this text.
-        VersionLabel.Text = "Version " + base.ProductVersion;
+        VersionLabel.Text = "Version " + ProductVersion;
     }
 
     private void DotPetURLLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
