@@ -31,7 +31,7 @@ namespace DotPet.Tests
         public void TimeLowersTheStatsAgesThePetAndAnimatesIt()
         {
             Start();
-            Tick(359);
+            Tick(Game.Parameters.HungerLossInterval - 1);
             var Frame = Game.PetBox.Image;
             Tick();
             Assert.NotSame(Frame, Game.PetBox.Image);
@@ -55,7 +55,7 @@ namespace DotPet.Tests
         public void MedicineCuresASickPet()
         {
             Start();
-            Game.Pet.Health = 20;
+            Game.Pet.Health = Game.Parameters.BecomeSick;
             Tick();
             Assert.True(Game.Pet.Sick);
             Click(Window, "MedicineButton");
@@ -78,7 +78,7 @@ namespace DotPet.Tests
         public void NapPutsATiredPetToSleepAndWakesIt()
         {
             Start();
-            Game.Pet.Energy = 20;
+            Game.Pet.Energy = Game.Parameters.Tired;
             Click(Window, "NapButton");
             Assert.True(Game.Pet.Asleep);
             Click(Window, "NapButton");
@@ -93,7 +93,7 @@ namespace DotPet.Tests
             var Coin = Game.CoinBox;
             Assert.Contains(Game.HeadsButton, Window.Playfield.Controls.Cast<Control>());
             int Wins = 0;
-            for (int Call = 1; Call <= 3; Call++)
+            for (int Call = 1; Call <= Game.Parameters.MaxCoinFlips; Call++)
             {
                 var Called = Call == 2 ? Game.CoinType.Tails : Game.CoinType.Heads;
                 (Call == 2 ? Game.TailsButton : Game.HeadsButton).PerformClick();
